@@ -1,0 +1,5 @@
+/// <summary>
+/// Weapon category: close combat or ranged.
+/// </summary>
+public enum WeaponType { Melee, Ranged 
+}
